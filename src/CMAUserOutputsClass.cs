@@ -1,0 +1,33 @@
+namespace torneTec.SoltaZa
+{
+    using System;
+    using System.Collections;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Security.Permissions;
+
+    /// <summary>
+    /// Collection coclass; DefaultMember makes Item the indexer for late-bound callers, matching
+    /// DispId 0 as the COM default member.
+    /// </summary>
+    [DefaultMember("Item"), ClassInterface(ClassInterfaceType.None), Guid("F352CAF9-258D-4C49-97B4-3D5DF4E50DFC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
+    public class CMAUserOutputsClass : IMAUserOutputs, CMAUserOutputs, IEnumerable
+    {
+        /// <summary>
+        /// Index is a VARIANT, so a number or a string can be passed; the component resolves it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Item([MarshalAs(UnmanagedType.Struct), In] object Index);
+        /// <summary>
+        /// DispId -4 is the standard COM new-enum slot; the custom marshaler turns IEnumVARIANT
+        /// into IEnumerator so foreach works.
+        /// </summary>
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+    }
+}
