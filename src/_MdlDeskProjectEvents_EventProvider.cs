@@ -364,7 +364,7 @@ namespace torneTec.SoltaZa
         {
             // Runs the finalizer's cleanup directly, then SuppressFinalize stops it from running a
             // second time during collection.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 
