@@ -11,7 +11,13 @@ namespace torneTec.SoltaZa
     public abstract class StandInEventSource<TSource, TEvents> : IConnectionPointContainer
     {
         private readonly StandInConnectionPoint<TSource> m_ConnectionPoint = new StandInConnectionPoint<TSource>();
+        private readonly StandInComConnectionPoint m_ComConnectionPoint;
         private object m_Provider;
+
+        protected StandInEventSource()
+        {
+            m_ComConnectionPoint = new StandInComConnectionPoint(m_ConnectionPoint);
+        }
 
         /// <summary>
         /// The provider that the ComEventInterface attribute of TEvents names, created for this
@@ -25,9 +31,23 @@ namespace torneTec.SoltaZa
                 {
                     ComEventInterfaceAttribute attribute = (ComEventInterfaceAttribute)typeof(TEvents).GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0];
                     m_Provider = Activator.CreateInstance(attribute.EventProvider, this);
+                    // A program may end with handlers still added. The provider is released then,
+                    // as COM releases what a program leaves, and not by its finalizer: Mono aborts
+                    // when that calls the connection point after finalizing its wrapper.
+                    AppDomain.CurrentDomain.ProcessExit += OnExit;
+                    AppDomain.CurrentDomain.DomainUnload += OnExit;
                 }
                 return (TEvents)m_Provider;
             }
+        }
+
+        /// <summary>
+        /// The references to this object's connection point that were handed out and not released
+        /// yet.
+        /// </summary>
+        public int ConnectionPointsHeld
+        {
+            get { return m_ComConnectionPoint.ReferencesHeld; }
         }
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
@@ -36,7 +56,7 @@ namespace torneTec.SoltaZa
             {
                 throw new COMException("No connection point for " + riid + ".", StandInConnectionPoint<TSource>.CONNECT_E_NOCONNECTION);
             }
-            ppCP = m_ConnectionPoint;
+            ppCP = m_ComConnectionPoint.Wrap();
         }
 
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
@@ -49,10 +69,17 @@ namespace torneTec.SoltaZa
             m_ConnectionPoint.Fire(call);
         }
 
+        private void OnExit(object sender, EventArgs e)
+        {
+            Release();
+        }
+
         protected void Release()
         {
             if (m_Provider != null)
             {
+                AppDomain.CurrentDomain.ProcessExit -= OnExit;
+                AppDomain.CurrentDomain.DomainUnload -= OnExit;
                 ((IDisposable)m_Provider).Dispose();
                 m_Provider = null;
             }

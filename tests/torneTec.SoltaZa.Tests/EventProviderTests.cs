@@ -81,6 +81,29 @@ namespace torneTec.SoltaZa
         }
 
         [Fact]
+        public void RemovingTheLastHandlerReleasesTheConnectionPointAndTheNextAddConnectsAgain()
+        {
+            ApplicationEvents.OnStarted += OnStarted;
+            ApplicationEvents.OnStarted += OnStarted;
+            m_Project.OnSavingProject += OnSavingProject;
+            m_Project.OnSavingProject += OnSavingProject;
+
+            ApplicationEvents.OnStarted -= OnStarted;
+            ApplicationEvents.OnStarted -= OnStarted;
+            m_Project.OnSavingProject -= OnSavingProject;
+            m_Project.OnSavingProject -= OnSavingProject;
+            Fire();
+            Assert.Equal(0, m_Application.ConnectionPointsHeld);
+            Assert.Equal(0, ((StandInProject)m_Project).ConnectionPointsHeld);
+            ApplicationEvents.OnStarted += OnStarted;
+            m_Project.OnSavingProject += OnSavingProject;
+            Fire();
+
+            Assert.Equal(1, m_Started);
+            Assert.Equal(1, m_Saving);
+        }
+
+        [Fact]
         public void AnObjectWithoutTheConnectionPointFailsTheAdd()
         {
             _ModelDeskApplicationEvents_Event applicationEventsOfProject = (_ModelDeskApplicationEvents_Event)CreateProvider(typeof(_ModelDeskApplicationEvents_Event), m_Project);
@@ -106,6 +129,8 @@ namespace torneTec.SoltaZa
 
             Assert.Equal(0, m_Started);
             Assert.Equal(0, m_Saving);
+            Assert.Equal(0, m_Application.ConnectionPointsHeld);
+            Assert.Equal(0, ((StandInProject)m_Project).ConnectionPointsHeld);
         }
 
         private static object CreateProvider(Type eventInterface, object source)
