@@ -1,56 +1,290 @@
 namespace torneTec.SoltaZa
 {
-    using System;
-    using System.Runtime.InteropServices;
+using System;
+using System.Collections;
+using System.Reflection;
 
-    internal sealed partial class _ModelDeskApplicationEvents_EventProvider
+internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelDeskApplicationEvents_Event, IDisposable
+{
+  private System.WeakReference m_wkConnectionPointContainer;
+  private ArrayList m_aEventSinkHelpers;
+  private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+  /// <summary>
+  /// Runs lazily on the first add, so no connection point is looked up until a handler is attached.
+  /// It also runs again after the last handler is removed, because removal nulls the connection
+  /// point.
+  /// </summary>
+  private void Init()
+  {
+    System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
+    Guid tmpGuid;
+    tmpGuid =new Guid(new byte[] { 1, 198, 23, 211, 220, 206, 180, 71, 154, 120, 255, 69, 30, 254, 112, 188 });
+    ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpGuid, out tmp);
+    m_ConnectionPoint =tmp;
+    // A fresh list is created here, so a list nulled by the last removal is replaced on the next
+    // add.
+    m_aEventSinkHelpers =new ArrayList();
+  }
+
+  public void add_OnStarted(_ModelDeskApplicationEvents_OnStartedEventHandler handler)
+  {
+    _ModelDeskApplicationEvents_SinkHelper _ModelDeskApplicationEvents_SinkHelper;
+    Int32 icookie;
+    checked
     {
-        event _ModelDeskApplicationEvents_OnStartedEventHandler _ModelDeskApplicationEvents_Event.OnStarted
-        {
-            add { add_OnStarted(value); }
-            remove { remove_OnStarted(value); }
-        }
-
-        event _ModelDeskApplicationEvents_OnQuittingEventHandler _ModelDeskApplicationEvents_Event.OnQuitting
-        {
-            add { add_OnQuitting(value); }
-            remove { remove_OnQuitting(value); }
-        }
-
-        event _ModelDeskApplicationEvents_OnOpeningProjectEventHandler _ModelDeskApplicationEvents_Event.OnOpeningProject
-        {
-            add { add_OnOpeningProject(value); }
-            remove { remove_OnOpeningProject(value); }
-        }
-
-        event _ModelDeskApplicationEvents_OnProjectOpenedEventHandler _ModelDeskApplicationEvents_Event.OnProjectOpened
-        {
-            add { add_OnProjectOpened(value); }
-            remove { remove_OnProjectOpened(value); }
-        }
-
-        ~_ModelDeskApplicationEvents_EventProvider()
-        {
-            try
-            {
-                lock (this)
-                {
-                    if (m_ConnectionPoint != null)
-                    {
-                        foreach (_ModelDeskApplicationEvents_SinkHelper helper in m_aEventSinkHelpers)
-                        {
-                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        }
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
-                        m_ConnectionPoint = null;
-                        m_aEventSinkHelpers = null;
-                    }
-                }
-            }
-            catch (Exception)
-            {
-                // A finalizer that throws ends the process, so a failed cleanup is ignored.
-            }
-        }
+      // All adds and removes lock this provider, so the list and the connection point are never
+      // changed by two callers at once.
+      lock(this)
+      {
+          if ((m_ConnectionPoint== null))
+            Init();
+        _ModelDeskApplicationEvents_SinkHelper =new _ModelDeskApplicationEvents_SinkHelper();
+        icookie =0;
+        // Each handler gets its own sink and its own Advise call, so every handler is a separate
+        // connection with its own cookie. Registering one handler twice creates two sinks, and the
+        // event is delivered twice.
+        m_ConnectionPoint.Advise(_ModelDeskApplicationEvents_SinkHelper, out icookie);
+        // The cookie is kept so the remove path can pass the same value to Unadvise.
+        _ModelDeskApplicationEvents_SinkHelper.m_dwCookie =icookie;
+        // Only this one delegate is set on the sink. The other events still reach this sink, and
+        // its null checks ignore them.
+        _ModelDeskApplicationEvents_SinkHelper.m_OnStartedDelegate =handler;
+        m_aEventSinkHelpers.Add(_ModelDeskApplicationEvents_SinkHelper);
+      }
     }
+  }
+  public void remove_OnStarted(_ModelDeskApplicationEvents_OnStartedEventHandler handler)
+  {
+    _ModelDeskApplicationEvents_SinkHelper _local1;
+    checked
+    {
+      lock(this)
+      {
+        // The list is null if no handler was ever added or the last one was removed. Removing in
+        // that state does nothing.
+        if ((m_aEventSinkHelpers!= null))
+        {
+          Int32 icount;
+         // The count is read before RemoveAt, so a value of 1 below means the list held only the
+         // sink being removed.
+         icount =m_aEventSinkHelpers.Count;
+          Int32 i;
+          i =0;
+          if ((0<icount))
+          {
+            do
+            {
+              _local1 =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+              // Sinks that carry a different event's delegate have null here and are skipped.
+              // Delegate equality lets a newly built delegate for the same method and target match
+              // the one stored.
+              if (((_local1.m_OnStartedDelegate!= null) && _local1.m_OnStartedDelegate.Equals(handler)== true))
+              {
+                // The sink leaves the list before Unadvise. If Unadvise throws, the list no longer
+                // holds the sink.
+                m_aEventSinkHelpers.RemoveAt(i);
+                m_ConnectionPoint.Unadvise(_local1.m_dwCookie);
+                  // When the last sink goes, the connection point is released and both fields are
+                  // nulled. The next add then looks the connection point up again through Init.
+                  if ((icount<=1))
+                {
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                  m_ConnectionPoint =null;
+                  m_aEventSinkHelpers =null;
+                }
+              // Only the first matching sink is removed. A handler added twice needs two remove
+              // calls.
+              break;
+              }
+              i =(i+1);
+            }
+            while ((i<icount));
+          }
+        }//end if
+      }
+    }
+  }
+  public void add_OnQuitting(_ModelDeskApplicationEvents_OnQuittingEventHandler handler)
+  {
+    _ModelDeskApplicationEvents_SinkHelper _ModelDeskApplicationEvents_SinkHelper;
+    Int32 icookie;
+    checked
+    {
+      lock(this)
+      {
+          if ((m_ConnectionPoint== null))
+            Init();
+        _ModelDeskApplicationEvents_SinkHelper =new _ModelDeskApplicationEvents_SinkHelper();
+        icookie =0;
+        m_ConnectionPoint.Advise(_ModelDeskApplicationEvents_SinkHelper, out icookie);
+        _ModelDeskApplicationEvents_SinkHelper.m_dwCookie =icookie;
+        _ModelDeskApplicationEvents_SinkHelper.m_OnQuittingDelegate =handler;
+        m_aEventSinkHelpers.Add(_ModelDeskApplicationEvents_SinkHelper);
+      }
+    }
+  }
+  public void remove_OnQuitting(_ModelDeskApplicationEvents_OnQuittingEventHandler handler)
+  {
+    _ModelDeskApplicationEvents_SinkHelper _local1;
+    checked
+    {
+      lock(this)
+      {
+        if ((m_aEventSinkHelpers!= null))
+        {
+          Int32 icount;
+         icount =m_aEventSinkHelpers.Count;
+          Int32 i;
+          i =0;
+          if ((0<icount))
+          {
+            do
+            {
+              _local1 =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+              if (((_local1.m_OnQuittingDelegate!= null) && _local1.m_OnQuittingDelegate.Equals(handler)== true))
+              {
+                m_aEventSinkHelpers.RemoveAt(i);
+                m_ConnectionPoint.Unadvise(_local1.m_dwCookie);
+                  if ((icount<=1))
+                {
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                  m_ConnectionPoint =null;
+                  m_aEventSinkHelpers =null;
+                }
+              break;
+              }
+              i =(i+1);
+            }
+            while ((i<icount));
+          }
+        }//end if
+      }
+    }
+  }
+  public void add_OnOpeningProject(_ModelDeskApplicationEvents_OnOpeningProjectEventHandler handler)
+  {
+    _ModelDeskApplicationEvents_SinkHelper _ModelDeskApplicationEvents_SinkHelper;
+    Int32 icookie;
+    checked
+    {
+      lock(this)
+      {
+          if ((m_ConnectionPoint== null))
+            Init();
+        _ModelDeskApplicationEvents_SinkHelper =new _ModelDeskApplicationEvents_SinkHelper();
+        icookie =0;
+        m_ConnectionPoint.Advise(_ModelDeskApplicationEvents_SinkHelper, out icookie);
+        _ModelDeskApplicationEvents_SinkHelper.m_dwCookie =icookie;
+        _ModelDeskApplicationEvents_SinkHelper.m_OnOpeningProjectDelegate =handler;
+        m_aEventSinkHelpers.Add(_ModelDeskApplicationEvents_SinkHelper);
+      }
+    }
+  }
+  public void remove_OnOpeningProject(_ModelDeskApplicationEvents_OnOpeningProjectEventHandler handler)
+  {
+    _ModelDeskApplicationEvents_SinkHelper _local1;
+    checked
+    {
+      lock(this)
+      {
+        if ((m_aEventSinkHelpers!= null))
+        {
+          Int32 icount;
+         icount =m_aEventSinkHelpers.Count;
+          Int32 i;
+          i =0;
+          if ((0<icount))
+          {
+            do
+            {
+              _local1 =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+              if (((_local1.m_OnOpeningProjectDelegate!= null) && _local1.m_OnOpeningProjectDelegate.Equals(handler)== true))
+              {
+                m_aEventSinkHelpers.RemoveAt(i);
+                m_ConnectionPoint.Unadvise(_local1.m_dwCookie);
+                  if ((icount<=1))
+                {
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                  m_ConnectionPoint =null;
+                  m_aEventSinkHelpers =null;
+                }
+              break;
+              }
+              i =(i+1);
+            }
+            while ((i<icount));
+          }
+        }//end if
+      }
+    }
+  }
+  public void add_OnProjectOpened(_ModelDeskApplicationEvents_OnProjectOpenedEventHandler handler)
+  {
+    _ModelDeskApplicationEvents_SinkHelper _ModelDeskApplicationEvents_SinkHelper;
+    Int32 icookie;
+    checked
+    {
+      lock(this)
+      {
+          if ((m_ConnectionPoint== null))
+            Init();
+        _ModelDeskApplicationEvents_SinkHelper =new _ModelDeskApplicationEvents_SinkHelper();
+        icookie =0;
+        m_ConnectionPoint.Advise(_ModelDeskApplicationEvents_SinkHelper, out icookie);
+        _ModelDeskApplicationEvents_SinkHelper.m_dwCookie =icookie;
+        _ModelDeskApplicationEvents_SinkHelper.m_OnProjectOpenedDelegate =handler;
+        m_aEventSinkHelpers.Add(_ModelDeskApplicationEvents_SinkHelper);
+      }
+    }
+  }
+  public void remove_OnProjectOpened(_ModelDeskApplicationEvents_OnProjectOpenedEventHandler handler)
+  {
+    _ModelDeskApplicationEvents_SinkHelper _local1;
+    checked
+    {
+      lock(this)
+      {
+        if ((m_aEventSinkHelpers!= null))
+        {
+          Int32 icount;
+         icount =m_aEventSinkHelpers.Count;
+          Int32 i;
+          i =0;
+          if ((0<icount))
+          {
+            do
+            {
+              _local1 =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+              if (((_local1.m_OnProjectOpenedDelegate!= null) && _local1.m_OnProjectOpenedDelegate.Equals(handler)== true))
+              {
+                m_aEventSinkHelpers.RemoveAt(i);
+                m_ConnectionPoint.Unadvise(_local1.m_dwCookie);
+                  if ((icount<=1))
+                {
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                  m_ConnectionPoint =null;
+                  m_aEventSinkHelpers =null;
+                }
+              break;
+              }
+              i =(i+1);
+            }
+            while ((i<icount));
+          }
+        }//end if
+      }
+    }
+  }
+  public _ModelDeskApplicationEvents_EventProvider (Object connectionPointContainer)
+  {
+    // The argument must implement IConnectionPointContainer, or the cast throws here, before any
+    // handler is attached.
+    m_wkConnectionPointContainer =new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
+  }
+  public void Dispose()
+  {
+    typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+    GC.SuppressFinalize(this);
+  }
+}
 }
