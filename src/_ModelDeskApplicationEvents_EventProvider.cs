@@ -16,11 +16,8 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
   /// </summary>
   private void Init()
   {
-    System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-    Guid tmpGuid;
-    tmpGuid =new Guid(new byte[] { 1, 198, 23, 211, 220, 206, 180, 71, 154, 120, 255, 69, 30, 254, 112, 188 });
-    ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpGuid, out tmp);
-    m_ConnectionPoint =tmp;
+    Guid eventInterfaceId =new Guid(new byte[] { 1, 198, 23, 211, 220, 206, 180, 71, 154, 120, 255, 69, 30, 254, 112, 188 });
+    ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventInterfaceId, out m_ConnectionPoint);
     // A fresh list is created here, so a list nulled by the last removal is replaced on the next
     // add.
     m_aEventSinkHelpers =new ArrayList();
@@ -28,7 +25,7 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
 
   public void add_OnStarted(_ModelDeskApplicationEvents_OnStartedEventHandler handler)
   {
-    _ModelDeskApplicationEvents_SinkHelper _ModelDeskApplicationEvents_SinkHelper;
+    _ModelDeskApplicationEvents_SinkHelper helper;
     Int32 icookie;
     checked
     {
@@ -38,24 +35,23 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
       {
           if ((m_ConnectionPoint== null))
             Init();
-        _ModelDeskApplicationEvents_SinkHelper =new _ModelDeskApplicationEvents_SinkHelper();
-        icookie =0;
+        helper =new _ModelDeskApplicationEvents_SinkHelper();
         // Each handler gets its own sink and its own Advise call, so every handler is a separate
         // connection with its own cookie. Registering one handler twice creates two sinks, and the
         // event is delivered twice.
-        m_ConnectionPoint.Advise(_ModelDeskApplicationEvents_SinkHelper, out icookie);
+        m_ConnectionPoint.Advise(helper, out icookie);
         // The cookie is kept so the remove path can pass the same value to Unadvise.
-        _ModelDeskApplicationEvents_SinkHelper.m_dwCookie =icookie;
+        helper.m_dwCookie =icookie;
         // Only this one delegate is set on the sink. The other events still reach this sink, and
         // its null checks ignore them.
-        _ModelDeskApplicationEvents_SinkHelper.m_OnStartedDelegate =handler;
-        m_aEventSinkHelpers.Add(_ModelDeskApplicationEvents_SinkHelper);
+        helper.m_OnStartedDelegate =handler;
+        m_aEventSinkHelpers.Add(helper);
       }
     }
   }
   public void remove_OnStarted(_ModelDeskApplicationEvents_OnStartedEventHandler handler)
   {
-    _ModelDeskApplicationEvents_SinkHelper _local1;
+    _ModelDeskApplicationEvents_SinkHelper helper;
     checked
     {
       lock(this)
@@ -74,16 +70,16 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
           {
             do
             {
-              _local1 =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+              helper =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
               // Sinks that carry a different event's delegate have null here and are skipped.
               // Delegate equality lets a newly built delegate for the same method and target match
               // the one stored.
-              if (((_local1.m_OnStartedDelegate!= null) && _local1.m_OnStartedDelegate.Equals(handler)== true))
+              if (((helper.m_OnStartedDelegate!= null) && helper.m_OnStartedDelegate.Equals(handler)))
               {
                 // The sink leaves the list before Unadvise. If Unadvise throws, the list no longer
                 // holds the sink.
                 m_aEventSinkHelpers.RemoveAt(i);
-                m_ConnectionPoint.Unadvise(_local1.m_dwCookie);
+                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   // When the last sink goes, the connection point is released and both fields are
                   // nulled. The next add then looks the connection point up again through Init.
                   if ((icount<=1))
@@ -106,7 +102,7 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
   }
   public void add_OnQuitting(_ModelDeskApplicationEvents_OnQuittingEventHandler handler)
   {
-    _ModelDeskApplicationEvents_SinkHelper _ModelDeskApplicationEvents_SinkHelper;
+    _ModelDeskApplicationEvents_SinkHelper helper;
     Int32 icookie;
     checked
     {
@@ -114,18 +110,17 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
       {
           if ((m_ConnectionPoint== null))
             Init();
-        _ModelDeskApplicationEvents_SinkHelper =new _ModelDeskApplicationEvents_SinkHelper();
-        icookie =0;
-        m_ConnectionPoint.Advise(_ModelDeskApplicationEvents_SinkHelper, out icookie);
-        _ModelDeskApplicationEvents_SinkHelper.m_dwCookie =icookie;
-        _ModelDeskApplicationEvents_SinkHelper.m_OnQuittingDelegate =handler;
-        m_aEventSinkHelpers.Add(_ModelDeskApplicationEvents_SinkHelper);
+        helper =new _ModelDeskApplicationEvents_SinkHelper();
+        m_ConnectionPoint.Advise(helper, out icookie);
+        helper.m_dwCookie =icookie;
+        helper.m_OnQuittingDelegate =handler;
+        m_aEventSinkHelpers.Add(helper);
       }
     }
   }
   public void remove_OnQuitting(_ModelDeskApplicationEvents_OnQuittingEventHandler handler)
   {
-    _ModelDeskApplicationEvents_SinkHelper _local1;
+    _ModelDeskApplicationEvents_SinkHelper helper;
     checked
     {
       lock(this)
@@ -140,11 +135,11 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
           {
             do
             {
-              _local1 =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
-              if (((_local1.m_OnQuittingDelegate!= null) && _local1.m_OnQuittingDelegate.Equals(handler)== true))
+              helper =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+              if (((helper.m_OnQuittingDelegate!= null) && helper.m_OnQuittingDelegate.Equals(handler)))
               {
                 m_aEventSinkHelpers.RemoveAt(i);
-                m_ConnectionPoint.Unadvise(_local1.m_dwCookie);
+                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if ((icount<=1))
                 {
                   System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -163,7 +158,7 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
   }
   public void add_OnOpeningProject(_ModelDeskApplicationEvents_OnOpeningProjectEventHandler handler)
   {
-    _ModelDeskApplicationEvents_SinkHelper _ModelDeskApplicationEvents_SinkHelper;
+    _ModelDeskApplicationEvents_SinkHelper helper;
     Int32 icookie;
     checked
     {
@@ -171,18 +166,17 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
       {
           if ((m_ConnectionPoint== null))
             Init();
-        _ModelDeskApplicationEvents_SinkHelper =new _ModelDeskApplicationEvents_SinkHelper();
-        icookie =0;
-        m_ConnectionPoint.Advise(_ModelDeskApplicationEvents_SinkHelper, out icookie);
-        _ModelDeskApplicationEvents_SinkHelper.m_dwCookie =icookie;
-        _ModelDeskApplicationEvents_SinkHelper.m_OnOpeningProjectDelegate =handler;
-        m_aEventSinkHelpers.Add(_ModelDeskApplicationEvents_SinkHelper);
+        helper =new _ModelDeskApplicationEvents_SinkHelper();
+        m_ConnectionPoint.Advise(helper, out icookie);
+        helper.m_dwCookie =icookie;
+        helper.m_OnOpeningProjectDelegate =handler;
+        m_aEventSinkHelpers.Add(helper);
       }
     }
   }
   public void remove_OnOpeningProject(_ModelDeskApplicationEvents_OnOpeningProjectEventHandler handler)
   {
-    _ModelDeskApplicationEvents_SinkHelper _local1;
+    _ModelDeskApplicationEvents_SinkHelper helper;
     checked
     {
       lock(this)
@@ -197,11 +191,11 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
           {
             do
             {
-              _local1 =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
-              if (((_local1.m_OnOpeningProjectDelegate!= null) && _local1.m_OnOpeningProjectDelegate.Equals(handler)== true))
+              helper =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+              if (((helper.m_OnOpeningProjectDelegate!= null) && helper.m_OnOpeningProjectDelegate.Equals(handler)))
               {
                 m_aEventSinkHelpers.RemoveAt(i);
-                m_ConnectionPoint.Unadvise(_local1.m_dwCookie);
+                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if ((icount<=1))
                 {
                   System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -220,7 +214,7 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
   }
   public void add_OnProjectOpened(_ModelDeskApplicationEvents_OnProjectOpenedEventHandler handler)
   {
-    _ModelDeskApplicationEvents_SinkHelper _ModelDeskApplicationEvents_SinkHelper;
+    _ModelDeskApplicationEvents_SinkHelper helper;
     Int32 icookie;
     checked
     {
@@ -228,18 +222,17 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
       {
           if ((m_ConnectionPoint== null))
             Init();
-        _ModelDeskApplicationEvents_SinkHelper =new _ModelDeskApplicationEvents_SinkHelper();
-        icookie =0;
-        m_ConnectionPoint.Advise(_ModelDeskApplicationEvents_SinkHelper, out icookie);
-        _ModelDeskApplicationEvents_SinkHelper.m_dwCookie =icookie;
-        _ModelDeskApplicationEvents_SinkHelper.m_OnProjectOpenedDelegate =handler;
-        m_aEventSinkHelpers.Add(_ModelDeskApplicationEvents_SinkHelper);
+        helper =new _ModelDeskApplicationEvents_SinkHelper();
+        m_ConnectionPoint.Advise(helper, out icookie);
+        helper.m_dwCookie =icookie;
+        helper.m_OnProjectOpenedDelegate =handler;
+        m_aEventSinkHelpers.Add(helper);
       }
     }
   }
   public void remove_OnProjectOpened(_ModelDeskApplicationEvents_OnProjectOpenedEventHandler handler)
   {
-    _ModelDeskApplicationEvents_SinkHelper _local1;
+    _ModelDeskApplicationEvents_SinkHelper helper;
     checked
     {
       lock(this)
@@ -254,11 +247,11 @@ internal sealed partial class _ModelDeskApplicationEvents_EventProvider :_ModelD
           {
             do
             {
-              _local1 =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
-              if (((_local1.m_OnProjectOpenedDelegate!= null) && _local1.m_OnProjectOpenedDelegate.Equals(handler)== true))
+              helper =(_ModelDeskApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+              if (((helper.m_OnProjectOpenedDelegate!= null) && helper.m_OnProjectOpenedDelegate.Equals(handler)))
               {
                 m_aEventSinkHelpers.RemoveAt(i);
-                m_ConnectionPoint.Unadvise(_local1.m_dwCookie);
+                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if ((icount<=1))
                 {
                   System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
