@@ -10,7 +10,6 @@ namespace torneTec.SoltaZa
 
     internal sealed partial class _MdlDeskProjectEvents_EventProvider : _MdlDeskProjectEvents_Event, IDisposable
     {
-        // Fields
         private WeakReference m_wkConnectionPointContainer;
         /// <summary>
         /// Stays null until the first handler is added, and goes back to null once the last sink is
@@ -23,17 +22,14 @@ namespace torneTec.SoltaZa
         /// </summary>
         private ArrayList m_aEventSinkHelpers;
 
-        // Methods
         private void Init()
         {
-            IConnectionPoint point;
             // Interface ID of the outgoing event interface that the container is asked for;
             // FindConnectionPoint fails if the container does not expose it.
-            Guid empty = new Guid(new byte[] { 0x47, 0xb1, 0x26, 0xc0, 0x5f, 0x1f, 210, 0x41, 0x9b, 14, 0x84, 0xe5, 0x7f, 0, 0x60, 0xcb });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref empty, out point);
+            Guid eventInterfaceId = new Guid(new byte[] { 0x47, 0xb1, 0x26, 0xc0, 0x5f, 0x1f, 210, 0x41, 0x9b, 14, 0x84, 0xe5, 0x7f, 0, 0x60, 0xcb });
             // Init runs only under the caller's lock, so two threads cannot both create a
             // connection point and leave one un-released.
-            this.m_ConnectionPoint = (IConnectionPoint)point;
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventInterfaceId, out this.m_ConnectionPoint);
             // A fresh list is created here because the last removal sets it to null.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -51,7 +47,7 @@ namespace torneTec.SoltaZa
                 // object will contend with event add and remove.
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 // Covers both the first add and any add after every handler was removed, since
                 // removal clears the connection point.
                 if (this.m_ConnectionPoint == null)
@@ -61,10 +57,10 @@ namespace torneTec.SoltaZa
                 helper = new _MdlDeskProjectEvents_SinkHelper();
                 // If Advise throws, the helper is never added to the list, so no cookie is left
                 // behind for a later Unadvise.
-                this.m_ConnectionPoint.Advise(helper, out num);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is the only key the source accepts in Unadvise, so losing it would
                 // leave the sink connected.
-                helper.m_dwCookie = num;
+                helper.m_dwCookie = cookie;
                 // Only one delegate field is set per helper; the other event fields stay null and
                 // are skipped by the remove_ search.
                 helper.m_OnActivatingExperimentDelegate = value;
@@ -86,14 +82,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnClosingProjectDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -113,14 +109,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnExperimentActivatedDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -140,14 +136,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnExperimentRemovedDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -167,14 +163,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnExperimentSavedDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -194,14 +190,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnNewExperimentDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -221,14 +217,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnProjectClosedDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -248,14 +244,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnProjectSavedDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -275,14 +271,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnRemovingExperimentDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -302,14 +298,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnSavingExperimentDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -329,14 +325,14 @@ namespace torneTec.SoltaZa
             {
                 Monitor.Enter(this, ref lockTaken);
                 _MdlDeskProjectEvents_SinkHelper helper;
-                int num;
+                int cookie;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new _MdlDeskProjectEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_OnSavingProjectDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
