@@ -7,7 +7,6 @@ namespace torneTec.SoltaZa
     [ComImport]
     public class ActiveExperimentClass : IMAActiveExperiment, ActiveExperiment
     {
-        // Methods
         [DispId(7)]
         public virtual extern void ActivateManeuver([In, MarshalAs(UnmanagedType.Struct)] object Maneuver);
         /// <summary>

@@ -35,7 +35,8 @@ namespace torneTec.SoltaZa
         object ActiveElement { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
         /// <summary>
-        /// Type is a VARIANT argument and DispId 5 is shared by every Activate override below.
+        /// Type is a VARIANT argument; every selection interface uses the same DispId 5 for
+        /// Activate.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         [return: MarshalAs(UnmanagedType.IDispatch)]

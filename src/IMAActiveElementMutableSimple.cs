@@ -5,7 +5,7 @@ namespace torneTec.SoltaZa
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Base for the selection interfaces below; each one redeclares Activate with DispId 5.
+    /// Base for the selection interfaces; each one redeclares Activate with DispId 5.
     /// </summary>
     [ComImport, TypeLibType((TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)), Guid("0089CA93-123E-4F5D-BBEE-5615B0C7F0DF")]
     public interface IMAActiveElementMutableSimple : IMASelectionTypeSimple

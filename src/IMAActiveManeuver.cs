@@ -19,6 +19,6 @@ namespace torneTec.SoltaZa
         /// OverwriteExisting defaults to true, so omitting it replaces an existing file.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
-        void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, Optional, DefaultParameterValue((bool) true)] bool OverwriteExisting);
+        void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, Optional, DefaultParameterValue(true)] bool OverwriteExisting);
     }
 }

@@ -18,7 +18,7 @@ namespace torneTec.SoltaZa
         /// The overwrite default is true, matching IMAActiveManeuver.SaveAs.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
-        void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, Optional, DefaultParameterValue((bool) true)] bool OverwriteExisting);
+        void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, Optional, DefaultParameterValue(true)] bool OverwriteExisting);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         void CreateVRMLFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
